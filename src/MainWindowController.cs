@@ -1,0 +1,8 @@
+using AppKit;
+
+namespace Mac_MarcEdit
+{
+	public class MainWindowController : NSWindowController
+	{
+	}
+}

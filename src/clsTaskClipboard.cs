@@ -1,0 +1,6 @@
+namespace Mac_MarcEdit
+{
+	public class clsTaskClipboard
+	{
+	}
+}

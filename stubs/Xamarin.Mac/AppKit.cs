@@ -31,7 +31,7 @@ namespace AppKit
 
 		public NSWindowController(NSCoder coder) : base(coder) {}
 
-		public virtual void ShowWindow(NSObject sender)
+		public void ShowWindow(NSObject sender)
 		{
 		}
 	}
